@@ -1,0 +1,498 @@
+namespace DalleRia
+{
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class IDocumentEvents_SinkHelper : DalleRia.IDocumentEvents
+    {
+        public DalleRia.IDocumentEvents_AddMarkerEventHandler m_AddMarkerDelegate;
+
+        public DalleRia.IDocumentEvents_DeleteMarkerEventHandler m_DeleteMarkerDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeSelectionEventHandler m_ChangeSelectionDelegate;
+
+        public DalleRia.IDocumentEvents_linkEventHandler m_linkDelegate;
+
+        public DalleRia.IDocumentEvents_GetHighlightEventHandler m_GetHighlightDelegate;
+
+        public DalleRia.IDocumentEvents_LooseHighlightEventHandler m_LooseHighlightDelegate;
+
+        public DalleRia.IDocumentEvents_ChangePropertiesEventHandler m_ChangePropertiesDelegate;
+
+        public DalleRia.IDocumentEvents_ChangePosEventHandler m_ChangePosDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeConfigurationEventHandler m_ChangeConfigurationDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeLayerEventHandler m_ChangeLayerDelegate;
+
+        public DalleRia.IDocumentEvents_AddActorsEventHandler m_AddActorsDelegate;
+
+        public DalleRia.IDocumentEvents_RemoveActorsEventHandler m_RemoveActorsDelegate;
+
+        public DalleRia.IDocumentEvents_PlayChangePosEventHandler m_PlayChangePosDelegate;
+
+        public DalleRia.IDocumentEvents_BeginLoadModelEventHandler m_BeginLoadModelDelegate;
+
+        public DalleRia.IDocumentEvents_EndLoadModelEventHandler m_EndLoadModelDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeVisibilityEventHandler m_ChangeVisibilityDelegate;
+
+        public DalleRia.IDocumentEvents_ClickEventHandler m_ClickDelegate;
+
+        public DalleRia.IDocumentEvents_DblClickEventHandler m_DblClickDelegate;
+
+        public DalleRia.IDocumentEvents_PlayBeginEventHandler m_PlayBeginDelegate;
+
+        public DalleRia.IDocumentEvents_PlayEndEventHandler m_PlayEndDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeMarkerEventHandler m_ChangeMarkerDelegate;
+
+        public DalleRia.IDocumentEvents_PlayChangeMarkerEventHandler m_PlayChangeMarkerDelegate;
+
+        public DalleRia.IDocumentEvents_DisplayLessThan32BitsEventHandler m_DisplayLessThan32BitsDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeViewsEventHandler m_ChangeViewsDelegate;
+
+        public DalleRia.IDocumentEvents_CloseDocumentEventHandler m_CloseDocumentDelegate;
+
+        public DalleRia.IDocumentEvents_AddViewEventHandler m_AddViewDelegate;
+
+        public DalleRia.IDocumentEvents_RemoveViewsEventHandler m_RemoveViewsDelegate;
+
+        public DalleRia.IDocumentEvents_MoveViewsEventHandler m_MoveViewsDelegate;
+
+        public DalleRia.IDocumentEvents_SaveEventHandler m_SaveDelegate;
+
+        public DalleRia.IDocumentEvents_PasteViewsEventHandler m_PasteViewsDelegate;
+
+        public DalleRia.IDocumentEvents_AddGenericAnimationEventHandler m_AddGenericAnimationDelegate;
+
+        public DalleRia.IDocumentEvents_ClickGenericAnimationEventHandler m_ClickGenericAnimationDelegate;
+
+        public DalleRia.IDocumentEvents_MoveGenericAnimationEventHandler m_MoveGenericAnimationDelegate;
+
+        public DalleRia.IDocumentEvents_DeleteGenericAnimationEventHandler m_DeleteGenericAnimationDelegate;
+
+        public DalleRia.IDocumentEvents_SelectFromSelectionSetsEventHandler m_SelectFromSelectionSetsDelegate;
+
+        public DalleRia.IDocumentEvents_ChangeAllViewsEventHandler m_ChangeAllViewsDelegate;
+
+        public DalleRia.IDocumentEvents_OnUndoEventHandler m_OnUndoDelegate;
+
+        public DalleRia.IDocumentEvents_OnRedoEventHandler m_OnRedoDelegate;
+
+        public DalleRia.IDocumentEvents_CreateSelectionSetEventHandler m_CreateSelectionSetDelegate;
+
+        public DalleRia.IDocumentEvents_DeleteSelectionSetEventHandler m_DeleteSelectionSetDelegate;
+
+        public DalleRia.IDocumentEvents_UpdateSelectionSetEventHandler m_UpdateSelectionSetDelegate;
+
+        public DalleRia.IDocumentEvents_CreateHotspotEventHandler m_CreateHotspotDelegate;
+
+        public DalleRia.IDocumentEvents_DeleteHotspotEventHandler m_DeleteHotspotDelegate;
+
+        public DalleRia.IDocumentEvents_UpdateHotspotEventHandler m_UpdateHotspotDelegate;
+
+        public int m_dwCookie;
+
+        public void AddMarker(DalleRia.Document a, string b, int c)
+        {
+            if ((this.m_AddMarkerDelegate != null)) {
+                this.m_AddMarkerDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void DeleteMarker(DalleRia.Document a, int b)
+        {
+            if ((this.m_DeleteMarkerDelegate != null)) {
+                this.m_DeleteMarkerDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeSelection(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeSelectionDelegate != null)) {
+                this.m_ChangeSelectionDelegate(a, b);
+                return;
+            }
+        }
+
+        public void link(DalleRia.Document a, string b, bool c)
+        {
+            if ((this.m_linkDelegate != null)) {
+                this.m_linkDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void GetHighlight(DalleRia.Document a, string b)
+        {
+            if ((this.m_GetHighlightDelegate != null)) {
+                this.m_GetHighlightDelegate(a, b);
+                return;
+            }
+        }
+
+        public void LooseHighlight(DalleRia.Document a, string b)
+        {
+            if ((this.m_LooseHighlightDelegate != null)) {
+                this.m_LooseHighlightDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeProperties(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangePropertiesDelegate != null)) {
+                this.m_ChangePropertiesDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangePos(DalleRia.Document a, int b)
+        {
+            if ((this.m_ChangePosDelegate != null)) {
+                this.m_ChangePosDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeConfiguration(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeConfigurationDelegate != null)) {
+                this.m_ChangeConfigurationDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeLayer(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeLayerDelegate != null)) {
+                this.m_ChangeLayerDelegate(a, b);
+                return;
+            }
+        }
+
+        public void AddActors(DalleRia.Document a, string b)
+        {
+            if ((this.m_AddActorsDelegate != null)) {
+                this.m_AddActorsDelegate(a, b);
+                return;
+            }
+        }
+
+        public void RemoveActors(DalleRia.Document a, string b)
+        {
+            if ((this.m_RemoveActorsDelegate != null)) {
+                this.m_RemoveActorsDelegate(a, b);
+                return;
+            }
+        }
+
+        public void PlayChangePos(DalleRia.Document a, int b)
+        {
+            if ((this.m_PlayChangePosDelegate != null)) {
+                this.m_PlayChangePosDelegate(a, b);
+                return;
+            }
+        }
+
+        public void BeginLoadModel(DalleRia.Document a)
+        {
+            if ((this.m_BeginLoadModelDelegate != null)) {
+                this.m_BeginLoadModelDelegate(a);
+                return;
+            }
+        }
+
+        public void EndLoadModel(DalleRia.Document a, string b)
+        {
+            if ((this.m_EndLoadModelDelegate != null)) {
+                this.m_EndLoadModelDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeVisibility(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeVisibilityDelegate != null)) {
+                this.m_ChangeVisibilityDelegate(a, b);
+                return;
+            }
+        }
+
+        public void Click(DalleRia.Document a, string b)
+        {
+            if ((this.m_ClickDelegate != null)) {
+                this.m_ClickDelegate(a, b);
+                return;
+            }
+        }
+
+        public void DblClick(DalleRia.Document a, string b)
+        {
+            if ((this.m_DblClickDelegate != null)) {
+                this.m_DblClickDelegate(a, b);
+                return;
+            }
+        }
+
+        public void PlayBegin(DalleRia.Document a, int b)
+        {
+            if ((this.m_PlayBeginDelegate != null)) {
+                this.m_PlayBeginDelegate(a, b);
+                return;
+            }
+        }
+
+        public void PlayEnd(DalleRia.Document a, int b)
+        {
+            if ((this.m_PlayEndDelegate != null)) {
+                this.m_PlayEndDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeMarker(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeMarkerDelegate != null)) {
+                this.m_ChangeMarkerDelegate(a, b);
+                return;
+            }
+        }
+
+        public void PlayChangeMarker(DalleRia.Document a, string b)
+        {
+            if ((this.m_PlayChangeMarkerDelegate != null)) {
+                this.m_PlayChangeMarkerDelegate(a, b);
+                return;
+            }
+        }
+
+        public void DisplayLessThan32Bits(DalleRia.Document a)
+        {
+            if ((this.m_DisplayLessThan32BitsDelegate != null)) {
+                this.m_DisplayLessThan32BitsDelegate(a);
+                return;
+            }
+        }
+
+        public void ChangeViews(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeViewsDelegate != null)) {
+                this.m_ChangeViewsDelegate(a, b);
+                return;
+            }
+        }
+
+        public void CloseDocument(DalleRia.Document a)
+        {
+            if ((this.m_CloseDocumentDelegate != null)) {
+                this.m_CloseDocumentDelegate(a);
+                return;
+            }
+        }
+
+        public void AddView(DalleRia.Document a, string b)
+        {
+            if ((this.m_AddViewDelegate != null)) {
+                this.m_AddViewDelegate(a, b);
+                return;
+            }
+        }
+
+        public void RemoveViews(DalleRia.Document a, string b)
+        {
+            if ((this.m_RemoveViewsDelegate != null)) {
+                this.m_RemoveViewsDelegate(a, b);
+                return;
+            }
+        }
+
+        public void MoveViews(DalleRia.Document a, string b, int c)
+        {
+            if ((this.m_MoveViewsDelegate != null)) {
+                this.m_MoveViewsDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void Save(DalleRia.Document a, int b)
+        {
+            if ((this.m_SaveDelegate != null)) {
+                this.m_SaveDelegate(a, b);
+                return;
+            }
+        }
+
+        public void PasteViews(DalleRia.Document a, string b, string c)
+        {
+            if ((this.m_PasteViewsDelegate != null)) {
+                this.m_PasteViewsDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void AddGenericAnimation(DalleRia.Document a, string b)
+        {
+            if ((this.m_AddGenericAnimationDelegate != null)) {
+                this.m_AddGenericAnimationDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ClickGenericAnimation(DalleRia.Document a, string b)
+        {
+            if ((this.m_ClickGenericAnimationDelegate != null)) {
+                this.m_ClickGenericAnimationDelegate(a, b);
+                return;
+            }
+        }
+
+        public void MoveGenericAnimation(DalleRia.Document a, string b)
+        {
+            if ((this.m_MoveGenericAnimationDelegate != null)) {
+                this.m_MoveGenericAnimationDelegate(a, b);
+                return;
+            }
+        }
+
+        public void DeleteGenericAnimation(DalleRia.Document a, string b)
+        {
+            if ((this.m_DeleteGenericAnimationDelegate != null)) {
+                this.m_DeleteGenericAnimationDelegate(a, b);
+                return;
+            }
+        }
+
+        public void SelectFromSelectionSets(DalleRia.Document a, string b)
+        {
+            if ((this.m_SelectFromSelectionSetsDelegate != null)) {
+                this.m_SelectFromSelectionSetsDelegate(a, b);
+                return;
+            }
+        }
+
+        public void ChangeAllViews(DalleRia.Document a, string b)
+        {
+            if ((this.m_ChangeAllViewsDelegate != null)) {
+                this.m_ChangeAllViewsDelegate(a, b);
+                return;
+            }
+        }
+
+        public void OnUndo(DalleRia.Document a, string b, string c)
+        {
+            if ((this.m_OnUndoDelegate != null)) {
+                this.m_OnUndoDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnRedo(DalleRia.Document a, string b, string c)
+        {
+            if ((this.m_OnRedoDelegate != null)) {
+                this.m_OnRedoDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void CreateSelectionSet(DalleRia.Document a, string b)
+        {
+            if ((this.m_CreateSelectionSetDelegate != null)) {
+                this.m_CreateSelectionSetDelegate(a, b);
+                return;
+            }
+        }
+
+        public void DeleteSelectionSet(DalleRia.Document a, string b)
+        {
+            if ((this.m_DeleteSelectionSetDelegate != null)) {
+                this.m_DeleteSelectionSetDelegate(a, b);
+                return;
+            }
+        }
+
+        public void UpdateSelectionSet(DalleRia.Document a, string b)
+        {
+            if ((this.m_UpdateSelectionSetDelegate != null)) {
+                this.m_UpdateSelectionSetDelegate(a, b);
+                return;
+            }
+        }
+
+        public void CreateHotspot(DalleRia.Document a, string b)
+        {
+            if ((this.m_CreateHotspotDelegate != null)) {
+                this.m_CreateHotspotDelegate(a, b);
+                return;
+            }
+        }
+
+        public void DeleteHotspot(DalleRia.Document a, string b)
+        {
+            if ((this.m_DeleteHotspotDelegate != null)) {
+                this.m_DeleteHotspotDelegate(a, b);
+                return;
+            }
+        }
+
+        public void UpdateHotspot(DalleRia.Document a, string b)
+        {
+            if ((this.m_UpdateHotspotDelegate != null)) {
+                this.m_UpdateHotspotDelegate(a, b);
+                return;
+            }
+        }
+
+        internal IDocumentEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_AddMarkerDelegate = null;
+            this.m_DeleteMarkerDelegate = null;
+            this.m_ChangeSelectionDelegate = null;
+            this.m_linkDelegate = null;
+            this.m_GetHighlightDelegate = null;
+            this.m_LooseHighlightDelegate = null;
+            this.m_ChangePropertiesDelegate = null;
+            this.m_ChangePosDelegate = null;
+            this.m_ChangeConfigurationDelegate = null;
+            this.m_ChangeLayerDelegate = null;
+            this.m_AddActorsDelegate = null;
+            this.m_RemoveActorsDelegate = null;
+            this.m_PlayChangePosDelegate = null;
+            this.m_BeginLoadModelDelegate = null;
+            this.m_EndLoadModelDelegate = null;
+            this.m_ChangeVisibilityDelegate = null;
+            this.m_ClickDelegate = null;
+            this.m_DblClickDelegate = null;
+            this.m_PlayBeginDelegate = null;
+            this.m_PlayEndDelegate = null;
+            this.m_ChangeMarkerDelegate = null;
+            this.m_PlayChangeMarkerDelegate = null;
+            this.m_DisplayLessThan32BitsDelegate = null;
+            this.m_ChangeViewsDelegate = null;
+            this.m_CloseDocumentDelegate = null;
+            this.m_AddViewDelegate = null;
+            this.m_RemoveViewsDelegate = null;
+            this.m_MoveViewsDelegate = null;
+            this.m_SaveDelegate = null;
+            this.m_PasteViewsDelegate = null;
+            this.m_AddGenericAnimationDelegate = null;
+            this.m_ClickGenericAnimationDelegate = null;
+            this.m_MoveGenericAnimationDelegate = null;
+            this.m_DeleteGenericAnimationDelegate = null;
+            this.m_SelectFromSelectionSetsDelegate = null;
+            this.m_ChangeAllViewsDelegate = null;
+            this.m_OnUndoDelegate = null;
+            this.m_OnRedoDelegate = null;
+            this.m_CreateSelectionSetDelegate = null;
+            this.m_DeleteSelectionSetDelegate = null;
+            this.m_UpdateSelectionSetDelegate = null;
+            this.m_CreateHotspotDelegate = null;
+            this.m_DeleteHotspotDelegate = null;
+            this.m_UpdateHotspotDelegate = null;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DalleRia
+{
+	public enum CrCalloutGenAttach
+	{
+		crCalloutGenAttachCenterBoundingBox = 0,
+		crCalloutGenAttachNearestToCenter = 1
+	}
+}
