@@ -157,7 +157,7 @@ namespace DalleRia {
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool UpdateCommandUI([In] [MarshalAs(UnmanagedType.Interface)] Application sender, [In] [MarshalAs(UnmanagedType.BStr)] string menuLabel, out int state, [In] [MarshalAs(UnmanagedType.BStr)] string userData);
+        bool UpdateCommandUI([In] [MarshalAs(UnmanagedType.Interface)] Application sender, [In] [MarshalAs(UnmanagedType.BStr)] string menuLabel, ref int state, [In] [MarshalAs(UnmanagedType.BStr)] string userData);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]

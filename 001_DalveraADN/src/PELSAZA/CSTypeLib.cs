@@ -516,6 +516,94 @@ using System;
 
 	[DispId(329)]
 	public virtual extern bool LoadDocumentProperties([In, MarshalAs(UnmanagedType.BStr)] string strFilePath) ;
+
+	public virtual extern event IDocumentEvents_AddMarkerEventHandler AddMarker ;
+
+	public virtual extern event IDocumentEvents_DeleteMarkerEventHandler DeleteMarker ;
+
+	public virtual extern event IDocumentEvents_ChangeSelectionEventHandler ChangeSelection ;
+
+	public virtual extern event IDocumentEvents_linkEventHandler link ;
+
+	public virtual extern event IDocumentEvents_GetHighlightEventHandler GetHighlight ;
+
+	public virtual extern event IDocumentEvents_LooseHighlightEventHandler LooseHighlight ;
+
+	public virtual extern event IDocumentEvents_ChangePropertiesEventHandler ChangeProperties ;
+
+	public virtual extern event IDocumentEvents_ChangePosEventHandler ChangePos ;
+
+	public virtual extern event IDocumentEvents_ChangeConfigurationEventHandler ChangeConfiguration ;
+
+	public virtual extern event IDocumentEvents_ChangeLayerEventHandler ChangeLayer ;
+
+	public virtual extern event IDocumentEvents_AddActorsEventHandler AddActors ;
+
+	public virtual extern event IDocumentEvents_RemoveActorsEventHandler RemoveActors ;
+
+	public virtual extern event IDocumentEvents_PlayChangePosEventHandler PlayChangePos ;
+
+	public virtual extern event IDocumentEvents_BeginLoadModelEventHandler BeginLoadModel ;
+
+	public virtual extern event IDocumentEvents_EndLoadModelEventHandler EndLoadModel ;
+
+	public virtual extern event IDocumentEvents_ChangeVisibilityEventHandler ChangeVisibility ;
+
+	public virtual extern event IDocumentEvents_ClickEventHandler Click ;
+
+	public virtual extern event IDocumentEvents_DblClickEventHandler DblClick ;
+
+	public virtual extern event IDocumentEvents_PlayBeginEventHandler PlayBegin ;
+
+	public virtual extern event IDocumentEvents_PlayEndEventHandler PlayEnd ;
+
+	public virtual extern event IDocumentEvents_ChangeMarkerEventHandler ChangeMarker ;
+
+	public virtual extern event IDocumentEvents_PlayChangeMarkerEventHandler PlayChangeMarker ;
+
+	public virtual extern event IDocumentEvents_DisplayLessThan32BitsEventHandler DisplayLessThan32Bits ;
+
+	public virtual extern event IDocumentEvents_ChangeViewsEventHandler ChangeViews ;
+
+	public virtual extern event IDocumentEvents_CloseDocumentEventHandler CloseDocument ;
+
+	public virtual extern event IDocumentEvents_AddViewEventHandler AddView ;
+
+	public virtual extern event IDocumentEvents_RemoveViewsEventHandler IDocumentEvents_Event_RemoveViews ;
+
+	public virtual extern event IDocumentEvents_MoveViewsEventHandler MoveViews ;
+
+	public virtual extern event IDocumentEvents_SaveEventHandler IDocumentEvents_Event_Save ;
+
+	public virtual extern event IDocumentEvents_PasteViewsEventHandler PasteViews ;
+
+	public virtual extern event IDocumentEvents_AddGenericAnimationEventHandler AddGenericAnimation ;
+
+	public virtual extern event IDocumentEvents_ClickGenericAnimationEventHandler ClickGenericAnimation ;
+
+	public virtual extern event IDocumentEvents_MoveGenericAnimationEventHandler MoveGenericAnimation ;
+
+	public virtual extern event IDocumentEvents_DeleteGenericAnimationEventHandler IDocumentEvents_Event_DeleteGenericAnimation ;
+
+	public virtual extern event IDocumentEvents_SelectFromSelectionSetsEventHandler SelectFromSelectionSets ;
+
+	public virtual extern event IDocumentEvents_ChangeAllViewsEventHandler ChangeAllViews ;
+
+	public virtual extern event IDocumentEvents_OnUndoEventHandler OnUndo ;
+
+	public virtual extern event IDocumentEvents_OnRedoEventHandler OnRedo ;
+
+	public virtual extern event IDocumentEvents_CreateSelectionSetEventHandler IDocumentEvents_Event_CreateSelectionSet ;
+
+	public virtual extern event IDocumentEvents_DeleteSelectionSetEventHandler DeleteSelectionSet ;
+
+	public virtual extern event IDocumentEvents_UpdateSelectionSetEventHandler UpdateSelectionSet ;
+
+	public virtual extern event IDocumentEvents_CreateHotspotEventHandler CreateHotspot ;
+
+	public virtual extern event IDocumentEvents_DeleteHotspotEventHandler DeleteHotspot ;
+
+	public virtual extern event IDocumentEvents_UpdateHotspotEventHandler UpdateHotspot ;
 	}
 	#pragma warning restore 1591
 }

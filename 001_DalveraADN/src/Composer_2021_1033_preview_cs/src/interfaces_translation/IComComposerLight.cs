@@ -3,67 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace DalleRia
 {
-    public enum CrActorVisibility
-    {
-        /// <summary>The current shown actors</summary>
-        CrACTOR_SHOW = 0x1,
-
-        /// <summary>The current hidden actors</summary>
-        CrACTOR_HIDE = 0x2,
-
-        /// <summary>Both shown and hidden actors</summary>
-        CrACTOR_BOTH = 0x3
-    };
-
-    public enum CrRefreshType
-    {
-        DATA_ONLY,
-        ALL
-    };
-
-    public enum CrMetaPropertyType
-    {
-        eCrTypeInteger = 0,
-        eCrTypeReal,
-        eCrTypeString
-    };
-
-    public enum CrMetaPropertyUnit
-    {
-        eCrLength = 0,
-        eCrAngle
-    };
-
-    public enum CrDiggerRender
-    {
-        eCrDigNothing = 0,
-        eCrDigOutline,
-        eCrDigPlain
-    };
-
-    public enum CrLayerColor
-    {
-        eCrLayerColorSelect = 0,
-        eCrLayerColorSimulationActive
-    };
-
-    public enum CrCalloutGenMode
-    {
-        eCrGenIndividual,
-        eCrGenGroup,
-    };
-    public enum CrCalloutGenAttach
-    {
-        eCrGenAttachActor,
-        eCrGenAttachNode,
-    };
-    public enum CrDisplaySignatureMode
-    {
-        Undock = 0,
-        Documents,
-        Both
-    };
-
     /// <summary>
     /// Interfaces COM Composer
     /// </summary>

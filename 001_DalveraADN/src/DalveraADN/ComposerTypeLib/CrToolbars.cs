@@ -1,0 +1,6 @@
+namespace DalleRia
+{
+	public enum CrToolbars
+	{
+	}
+}
