@@ -446,6 +446,30 @@ namespace MiroLix
 
         }
 
+        ~_IZalvaLiaEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IZalvaLiaEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                    // The host is already gone.
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

@@ -597,5 +597,21 @@ namespace MiroLix {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(117)]
         public virtual extern void AddModelToFavoriteList([In()] [MarshalAs(UnmanagedType.BStr)] string listID);
+        
+        public virtual extern event _IZalvaLiaEvents_OnLoadEventHandler OnLoad;
+        
+        public virtual extern event _IZalvaLiaEvents_OnStoreEventHandler OnStore;
+        
+        public virtual extern event _IZalvaLiaEvents_OnDeleteEventHandler OnDelete;
+        
+        public virtual extern event _IZalvaLiaEvents_OnNewVersionEventHandler OnNewVersion;
+        
+        public virtual extern event _IZalvaLiaEvents_OnExportEventHandler OnExport;
+        
+        public virtual extern event _IZalvaLiaEvents_OnUnreserveEventHandler OnUnreserve;
+        
+        public virtual extern event _IZalvaLiaEvents_OnReimportEventHandler OnReimport;
+        
+        public virtual extern event _IZalvaLiaEvents_OnReserveEventHandler OnReserve;
     }
 }

@@ -76,8 +76,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -89,8 +89,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -102,8 +102,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -115,8 +115,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -128,8 +128,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -141,8 +141,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -154,8 +154,8 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -167,7 +167,7 @@ namespace MiroLix {
                     [MarshalAs(UnmanagedType.BStr)] string targetStateID, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateName, 
                     [MarshalAs(UnmanagedType.BStr)] string targetStateUsergroup, 
-                    [MarshalAs(UnmanagedType.BStr)] out string failText, 
-                    out int result);
+                    [MarshalAs(UnmanagedType.BStr)] ref string failText, 
+                    ref int result);
     }
 }
