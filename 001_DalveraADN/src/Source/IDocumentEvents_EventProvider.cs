@@ -330,27 +330,25 @@ namespace DalleRia
 
         ~IDocumentEvents_EventProvider()
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            lock (this)
             {
-                if (m_ConnectionPoint != null)
+                try
                 {
-                    foreach (IDocumentEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                    if (m_ConnectionPoint != null)
                     {
-                        m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        foreach (IDocumentEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
-            }
-            catch (System.Exception)
-            {
-                /* The host is already gone. */
-            }
-            finally
-            {
+                catch (System.Exception)
+                {
+                    /* The host is already gone. */
+                }
                 m_ConnectionPoint = null;
                 m_aEventSinkHelpers = null;
-                System.Threading.Monitor.Exit(this);
             }
         }
 
