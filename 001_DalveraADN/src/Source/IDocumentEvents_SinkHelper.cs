@@ -94,354 +94,354 @@ namespace DalleRia
 
         public int m_dwCookie;
 
-        public void AddMarker(DalleRia.Document a, string b, int c)
+        public void AddMarker(DalleRia.Document sender, string b, int c)
         {
             if ((this.m_AddMarkerDelegate != null)) {
-                this.m_AddMarkerDelegate(a, b, c);
+                this.m_AddMarkerDelegate(sender, b, c);
                 return;
             }
         }
 
-        public void DeleteMarker(DalleRia.Document a, int b)
+        public void DeleteMarker(DalleRia.Document sender, int b)
         {
             if ((this.m_DeleteMarkerDelegate != null)) {
-                this.m_DeleteMarkerDelegate(a, b);
+                this.m_DeleteMarkerDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeSelection(DalleRia.Document a, string b)
+        public void ChangeSelection(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeSelectionDelegate != null)) {
-                this.m_ChangeSelectionDelegate(a, b);
+                this.m_ChangeSelectionDelegate(sender, b);
                 return;
             }
         }
 
-        public void link(DalleRia.Document a, string b, bool c)
+        public void link(DalleRia.Document sender, string b, bool c)
         {
             if ((this.m_linkDelegate != null)) {
-                this.m_linkDelegate(a, b, c);
+                this.m_linkDelegate(sender, b, c);
                 return;
             }
         }
 
-        public void GetHighlight(DalleRia.Document a, string b)
+        public void GetHighlight(DalleRia.Document sender, string b)
         {
             if ((this.m_GetHighlightDelegate != null)) {
-                this.m_GetHighlightDelegate(a, b);
+                this.m_GetHighlightDelegate(sender, b);
                 return;
             }
         }
 
-        public void LooseHighlight(DalleRia.Document a, string b)
+        public void LooseHighlight(DalleRia.Document sender, string b)
         {
             if ((this.m_LooseHighlightDelegate != null)) {
-                this.m_LooseHighlightDelegate(a, b);
+                this.m_LooseHighlightDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeProperties(DalleRia.Document a, string b)
+        public void ChangeProperties(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangePropertiesDelegate != null)) {
-                this.m_ChangePropertiesDelegate(a, b);
+                this.m_ChangePropertiesDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangePos(DalleRia.Document a, int b)
+        public void ChangePos(DalleRia.Document sender, int b)
         {
             if ((this.m_ChangePosDelegate != null)) {
-                this.m_ChangePosDelegate(a, b);
+                this.m_ChangePosDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeConfiguration(DalleRia.Document a, string b)
+        public void ChangeConfiguration(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeConfigurationDelegate != null)) {
-                this.m_ChangeConfigurationDelegate(a, b);
+                this.m_ChangeConfigurationDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeLayer(DalleRia.Document a, string b)
+        public void ChangeLayer(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeLayerDelegate != null)) {
-                this.m_ChangeLayerDelegate(a, b);
+                this.m_ChangeLayerDelegate(sender, b);
                 return;
             }
         }
 
-        public void AddActors(DalleRia.Document a, string b)
+        public void AddActors(DalleRia.Document sender, string b)
         {
             if ((this.m_AddActorsDelegate != null)) {
-                this.m_AddActorsDelegate(a, b);
+                this.m_AddActorsDelegate(sender, b);
                 return;
             }
         }
 
-        public void RemoveActors(DalleRia.Document a, string b)
+        public void RemoveActors(DalleRia.Document sender, string b)
         {
             if ((this.m_RemoveActorsDelegate != null)) {
-                this.m_RemoveActorsDelegate(a, b);
+                this.m_RemoveActorsDelegate(sender, b);
                 return;
             }
         }
 
-        public void PlayChangePos(DalleRia.Document a, int b)
+        public void PlayChangePos(DalleRia.Document sender, int b)
         {
             if ((this.m_PlayChangePosDelegate != null)) {
-                this.m_PlayChangePosDelegate(a, b);
+                this.m_PlayChangePosDelegate(sender, b);
                 return;
             }
         }
 
-        public void BeginLoadModel(DalleRia.Document a)
+        public void BeginLoadModel(DalleRia.Document sender)
         {
             if ((this.m_BeginLoadModelDelegate != null)) {
-                this.m_BeginLoadModelDelegate(a);
+                this.m_BeginLoadModelDelegate(sender);
                 return;
             }
         }
 
-        public void EndLoadModel(DalleRia.Document a, string b)
+        public void EndLoadModel(DalleRia.Document sender, string b)
         {
             if ((this.m_EndLoadModelDelegate != null)) {
-                this.m_EndLoadModelDelegate(a, b);
+                this.m_EndLoadModelDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeVisibility(DalleRia.Document a, string b)
+        public void ChangeVisibility(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeVisibilityDelegate != null)) {
-                this.m_ChangeVisibilityDelegate(a, b);
+                this.m_ChangeVisibilityDelegate(sender, b);
                 return;
             }
         }
 
-        public void Click(DalleRia.Document a, string b)
+        public void Click(DalleRia.Document sender, string b)
         {
             if ((this.m_ClickDelegate != null)) {
-                this.m_ClickDelegate(a, b);
+                this.m_ClickDelegate(sender, b);
                 return;
             }
         }
 
-        public void DblClick(DalleRia.Document a, string b)
+        public void DblClick(DalleRia.Document sender, string b)
         {
             if ((this.m_DblClickDelegate != null)) {
-                this.m_DblClickDelegate(a, b);
+                this.m_DblClickDelegate(sender, b);
                 return;
             }
         }
 
-        public void PlayBegin(DalleRia.Document a, int b)
+        public void PlayBegin(DalleRia.Document sender, int b)
         {
             if ((this.m_PlayBeginDelegate != null)) {
-                this.m_PlayBeginDelegate(a, b);
+                this.m_PlayBeginDelegate(sender, b);
                 return;
             }
         }
 
-        public void PlayEnd(DalleRia.Document a, int b)
+        public void PlayEnd(DalleRia.Document sender, int b)
         {
             if ((this.m_PlayEndDelegate != null)) {
-                this.m_PlayEndDelegate(a, b);
+                this.m_PlayEndDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeMarker(DalleRia.Document a, string b)
+        public void ChangeMarker(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeMarkerDelegate != null)) {
-                this.m_ChangeMarkerDelegate(a, b);
+                this.m_ChangeMarkerDelegate(sender, b);
                 return;
             }
         }
 
-        public void PlayChangeMarker(DalleRia.Document a, string b)
+        public void PlayChangeMarker(DalleRia.Document sender, string b)
         {
             if ((this.m_PlayChangeMarkerDelegate != null)) {
-                this.m_PlayChangeMarkerDelegate(a, b);
+                this.m_PlayChangeMarkerDelegate(sender, b);
                 return;
             }
         }
 
-        public void DisplayLessThan32Bits(DalleRia.Document a)
+        public void DisplayLessThan32Bits(DalleRia.Document sender)
         {
             if ((this.m_DisplayLessThan32BitsDelegate != null)) {
-                this.m_DisplayLessThan32BitsDelegate(a);
+                this.m_DisplayLessThan32BitsDelegate(sender);
                 return;
             }
         }
 
-        public void ChangeViews(DalleRia.Document a, string b)
+        public void ChangeViews(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeViewsDelegate != null)) {
-                this.m_ChangeViewsDelegate(a, b);
+                this.m_ChangeViewsDelegate(sender, b);
                 return;
             }
         }
 
-        public void CloseDocument(DalleRia.Document a)
+        public void CloseDocument(DalleRia.Document sender)
         {
             if ((this.m_CloseDocumentDelegate != null)) {
-                this.m_CloseDocumentDelegate(a);
+                this.m_CloseDocumentDelegate(sender);
                 return;
             }
         }
 
-        public void AddView(DalleRia.Document a, string b)
+        public void AddView(DalleRia.Document sender, string b)
         {
             if ((this.m_AddViewDelegate != null)) {
-                this.m_AddViewDelegate(a, b);
+                this.m_AddViewDelegate(sender, b);
                 return;
             }
         }
 
-        public void RemoveViews(DalleRia.Document a, string b)
+        public void RemoveViews(DalleRia.Document sender, string b)
         {
             if ((this.m_RemoveViewsDelegate != null)) {
-                this.m_RemoveViewsDelegate(a, b);
+                this.m_RemoveViewsDelegate(sender, b);
                 return;
             }
         }
 
-        public void MoveViews(DalleRia.Document a, string b, int c)
+        public void MoveViews(DalleRia.Document sender, string b, int c)
         {
             if ((this.m_MoveViewsDelegate != null)) {
-                this.m_MoveViewsDelegate(a, b, c);
+                this.m_MoveViewsDelegate(sender, b, c);
                 return;
             }
         }
 
-        public void Save(DalleRia.Document a, int b)
+        public void Save(DalleRia.Document sender, int b)
         {
             if ((this.m_SaveDelegate != null)) {
-                this.m_SaveDelegate(a, b);
+                this.m_SaveDelegate(sender, b);
                 return;
             }
         }
 
-        public void PasteViews(DalleRia.Document a, string b, string c)
+        public void PasteViews(DalleRia.Document sender, string b, string c)
         {
             if ((this.m_PasteViewsDelegate != null)) {
-                this.m_PasteViewsDelegate(a, b, c);
+                this.m_PasteViewsDelegate(sender, b, c);
                 return;
             }
         }
 
-        public void AddGenericAnimation(DalleRia.Document a, string b)
+        public void AddGenericAnimation(DalleRia.Document sender, string b)
         {
             if ((this.m_AddGenericAnimationDelegate != null)) {
-                this.m_AddGenericAnimationDelegate(a, b);
+                this.m_AddGenericAnimationDelegate(sender, b);
                 return;
             }
         }
 
-        public void ClickGenericAnimation(DalleRia.Document a, string b)
+        public void ClickGenericAnimation(DalleRia.Document sender, string b)
         {
             if ((this.m_ClickGenericAnimationDelegate != null)) {
-                this.m_ClickGenericAnimationDelegate(a, b);
+                this.m_ClickGenericAnimationDelegate(sender, b);
                 return;
             }
         }
 
-        public void MoveGenericAnimation(DalleRia.Document a, string b)
+        public void MoveGenericAnimation(DalleRia.Document sender, string b)
         {
             if ((this.m_MoveGenericAnimationDelegate != null)) {
-                this.m_MoveGenericAnimationDelegate(a, b);
+                this.m_MoveGenericAnimationDelegate(sender, b);
                 return;
             }
         }
 
-        public void DeleteGenericAnimation(DalleRia.Document a, string b)
+        public void DeleteGenericAnimation(DalleRia.Document sender, string b)
         {
             if ((this.m_DeleteGenericAnimationDelegate != null)) {
-                this.m_DeleteGenericAnimationDelegate(a, b);
+                this.m_DeleteGenericAnimationDelegate(sender, b);
                 return;
             }
         }
 
-        public void SelectFromSelectionSets(DalleRia.Document a, string b)
+        public void SelectFromSelectionSets(DalleRia.Document sender, string b)
         {
             if ((this.m_SelectFromSelectionSetsDelegate != null)) {
-                this.m_SelectFromSelectionSetsDelegate(a, b);
+                this.m_SelectFromSelectionSetsDelegate(sender, b);
                 return;
             }
         }
 
-        public void ChangeAllViews(DalleRia.Document a, string b)
+        public void ChangeAllViews(DalleRia.Document sender, string b)
         {
             if ((this.m_ChangeAllViewsDelegate != null)) {
-                this.m_ChangeAllViewsDelegate(a, b);
+                this.m_ChangeAllViewsDelegate(sender, b);
                 return;
             }
         }
 
-        public void OnUndo(DalleRia.Document a, string b, string c)
+        public void OnUndo(DalleRia.Document sender, string b, string c)
         {
             if ((this.m_OnUndoDelegate != null)) {
-                this.m_OnUndoDelegate(a, b, c);
+                this.m_OnUndoDelegate(sender, b, c);
                 return;
             }
         }
 
-        public void OnRedo(DalleRia.Document a, string b, string c)
+        public void OnRedo(DalleRia.Document sender, string b, string c)
         {
             if ((this.m_OnRedoDelegate != null)) {
-                this.m_OnRedoDelegate(a, b, c);
+                this.m_OnRedoDelegate(sender, b, c);
                 return;
             }
         }
 
-        public void CreateSelectionSet(DalleRia.Document a, string b)
+        public void CreateSelectionSet(DalleRia.Document sender, string b)
         {
             if ((this.m_CreateSelectionSetDelegate != null)) {
-                this.m_CreateSelectionSetDelegate(a, b);
+                this.m_CreateSelectionSetDelegate(sender, b);
                 return;
             }
         }
 
-        public void DeleteSelectionSet(DalleRia.Document a, string b)
+        public void DeleteSelectionSet(DalleRia.Document sender, string b)
         {
             if ((this.m_DeleteSelectionSetDelegate != null)) {
-                this.m_DeleteSelectionSetDelegate(a, b);
+                this.m_DeleteSelectionSetDelegate(sender, b);
                 return;
             }
         }
 
-        public void UpdateSelectionSet(DalleRia.Document a, string b)
+        public void UpdateSelectionSet(DalleRia.Document sender, string b)
         {
             if ((this.m_UpdateSelectionSetDelegate != null)) {
-                this.m_UpdateSelectionSetDelegate(a, b);
+                this.m_UpdateSelectionSetDelegate(sender, b);
                 return;
             }
         }
 
-        public void CreateHotspot(DalleRia.Document a, string b)
+        public void CreateHotspot(DalleRia.Document sender, string b)
         {
             if ((this.m_CreateHotspotDelegate != null)) {
-                this.m_CreateHotspotDelegate(a, b);
+                this.m_CreateHotspotDelegate(sender, b);
                 return;
             }
         }
 
-        public void DeleteHotspot(DalleRia.Document a, string b)
+        public void DeleteHotspot(DalleRia.Document sender, string b)
         {
             if ((this.m_DeleteHotspotDelegate != null)) {
-                this.m_DeleteHotspotDelegate(a, b);
+                this.m_DeleteHotspotDelegate(sender, b);
                 return;
             }
         }
 
-        public void UpdateHotspot(DalleRia.Document a, string b)
+        public void UpdateHotspot(DalleRia.Document sender, string b)
         {
             if ((this.m_UpdateHotspotDelegate != null)) {
-                this.m_UpdateHotspotDelegate(a, b);
+                this.m_UpdateHotspotDelegate(sender, b);
                 return;
             }
         }
