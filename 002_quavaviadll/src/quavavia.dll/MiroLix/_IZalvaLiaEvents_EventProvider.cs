@@ -14,10 +14,10 @@ namespace MiroLix
         public _IZalvaLiaEvents_OnReimportEventHandler m_OnReimportDelegate;
         public _IZalvaLiaEvents_OnReserveEventHandler m_OnReserveDelegate;
         public int m_dwCookie;
-        public MiroLix.CComZVSCont OnLoad(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnLoad(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnLoadDelegate != null)
-                return m_OnLoadDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnLoadDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -25,10 +25,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnStore(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnStore(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnStoreDelegate != null)
-                return m_OnStoreDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnStoreDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -36,10 +36,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnDelete(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnDelete(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnDeleteDelegate != null)
-                return m_OnDeleteDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnDeleteDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -47,10 +47,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnNewVersion(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnNewVersion(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnNewVersionDelegate != null)
-                return m_OnNewVersionDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnNewVersionDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -58,10 +58,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnExport(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnExport(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnExportDelegate != null)
-                return m_OnExportDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnExportDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -69,10 +69,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnUnreserve(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnUnreserve(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnUnreserveDelegate != null)
-                return m_OnUnreserveDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnUnreserveDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -80,10 +80,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnReimport(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnReimport(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnReimportDelegate != null)
-                return m_OnReimportDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnReimportDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
@@ -91,10 +91,10 @@ namespace MiroLix
 
         }
 
-        public MiroLix.CComZVSCont OnReserve(MiroLix.CComZVSCont container, string arg1, string arg2, string arg3, string arg4, string arg5, ref string outText, ref int outCode)
+        public MiroLix.CComZVSCont OnReserve(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnReserveDelegate != null)
-                return m_OnReserveDelegate(container, arg1, arg2, arg3, arg4, arg5, out outText, out outCode);
+                return m_OnReserveDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
             else
             {
                 return null;
