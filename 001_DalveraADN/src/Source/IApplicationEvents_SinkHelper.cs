@@ -440,7 +440,7 @@ namespace DalleRia
 				0x84, 0xAB, 0x21, 0x78, 0x07, 0x80, 0x84, 0x91 });
 
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref l_InterfaceIdentification, out l_ConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)l_ConnectionPoint;
+			m_ConnectionPoint = l_ConnectionPoint;
 
 			/* Instantiate the list that will hold the helper objects. */
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -96,353 +96,309 @@ namespace DalleRia
 
         public void AddMarker(DalleRia.Document sender, string b, int c)
         {
-            if ((this.m_AddMarkerDelegate != null)) {
+            if (this.m_AddMarkerDelegate != null) {
                 this.m_AddMarkerDelegate(sender, b, c);
-                return;
             }
         }
 
         public void DeleteMarker(DalleRia.Document sender, int b)
         {
-            if ((this.m_DeleteMarkerDelegate != null)) {
+            if (this.m_DeleteMarkerDelegate != null) {
                 this.m_DeleteMarkerDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeSelection(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeSelectionDelegate != null)) {
+            if (this.m_ChangeSelectionDelegate != null) {
                 this.m_ChangeSelectionDelegate(sender, b);
-                return;
             }
         }
 
         public void link(DalleRia.Document sender, string b, bool c)
         {
-            if ((this.m_linkDelegate != null)) {
+            if (this.m_linkDelegate != null) {
                 this.m_linkDelegate(sender, b, c);
-                return;
             }
         }
 
         public void GetHighlight(DalleRia.Document sender, string b)
         {
-            if ((this.m_GetHighlightDelegate != null)) {
+            if (this.m_GetHighlightDelegate != null) {
                 this.m_GetHighlightDelegate(sender, b);
-                return;
             }
         }
 
         public void LooseHighlight(DalleRia.Document sender, string b)
         {
-            if ((this.m_LooseHighlightDelegate != null)) {
+            if (this.m_LooseHighlightDelegate != null) {
                 this.m_LooseHighlightDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeProperties(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangePropertiesDelegate != null)) {
+            if (this.m_ChangePropertiesDelegate != null) {
                 this.m_ChangePropertiesDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangePos(DalleRia.Document sender, int b)
         {
-            if ((this.m_ChangePosDelegate != null)) {
+            if (this.m_ChangePosDelegate != null) {
                 this.m_ChangePosDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeConfiguration(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeConfigurationDelegate != null)) {
+            if (this.m_ChangeConfigurationDelegate != null) {
                 this.m_ChangeConfigurationDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeLayer(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeLayerDelegate != null)) {
+            if (this.m_ChangeLayerDelegate != null) {
                 this.m_ChangeLayerDelegate(sender, b);
-                return;
             }
         }
 
         public void AddActors(DalleRia.Document sender, string b)
         {
-            if ((this.m_AddActorsDelegate != null)) {
+            if (this.m_AddActorsDelegate != null) {
                 this.m_AddActorsDelegate(sender, b);
-                return;
             }
         }
 
         public void RemoveActors(DalleRia.Document sender, string b)
         {
-            if ((this.m_RemoveActorsDelegate != null)) {
+            if (this.m_RemoveActorsDelegate != null) {
                 this.m_RemoveActorsDelegate(sender, b);
-                return;
             }
         }
 
         public void PlayChangePos(DalleRia.Document sender, int b)
         {
-            if ((this.m_PlayChangePosDelegate != null)) {
+            if (this.m_PlayChangePosDelegate != null) {
                 this.m_PlayChangePosDelegate(sender, b);
-                return;
             }
         }
 
         public void BeginLoadModel(DalleRia.Document sender)
         {
-            if ((this.m_BeginLoadModelDelegate != null)) {
+            if (this.m_BeginLoadModelDelegate != null) {
                 this.m_BeginLoadModelDelegate(sender);
-                return;
             }
         }
 
         public void EndLoadModel(DalleRia.Document sender, string b)
         {
-            if ((this.m_EndLoadModelDelegate != null)) {
+            if (this.m_EndLoadModelDelegate != null) {
                 this.m_EndLoadModelDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeVisibility(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeVisibilityDelegate != null)) {
+            if (this.m_ChangeVisibilityDelegate != null) {
                 this.m_ChangeVisibilityDelegate(sender, b);
-                return;
             }
         }
 
         public void Click(DalleRia.Document sender, string b)
         {
-            if ((this.m_ClickDelegate != null)) {
+            if (this.m_ClickDelegate != null) {
                 this.m_ClickDelegate(sender, b);
-                return;
             }
         }
 
         public void DblClick(DalleRia.Document sender, string b)
         {
-            if ((this.m_DblClickDelegate != null)) {
+            if (this.m_DblClickDelegate != null) {
                 this.m_DblClickDelegate(sender, b);
-                return;
             }
         }
 
         public void PlayBegin(DalleRia.Document sender, int b)
         {
-            if ((this.m_PlayBeginDelegate != null)) {
+            if (this.m_PlayBeginDelegate != null) {
                 this.m_PlayBeginDelegate(sender, b);
-                return;
             }
         }
 
         public void PlayEnd(DalleRia.Document sender, int b)
         {
-            if ((this.m_PlayEndDelegate != null)) {
+            if (this.m_PlayEndDelegate != null) {
                 this.m_PlayEndDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeMarker(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeMarkerDelegate != null)) {
+            if (this.m_ChangeMarkerDelegate != null) {
                 this.m_ChangeMarkerDelegate(sender, b);
-                return;
             }
         }
 
         public void PlayChangeMarker(DalleRia.Document sender, string b)
         {
-            if ((this.m_PlayChangeMarkerDelegate != null)) {
+            if (this.m_PlayChangeMarkerDelegate != null) {
                 this.m_PlayChangeMarkerDelegate(sender, b);
-                return;
             }
         }
 
         public void DisplayLessThan32Bits(DalleRia.Document sender)
         {
-            if ((this.m_DisplayLessThan32BitsDelegate != null)) {
+            if (this.m_DisplayLessThan32BitsDelegate != null) {
                 this.m_DisplayLessThan32BitsDelegate(sender);
-                return;
             }
         }
 
         public void ChangeViews(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeViewsDelegate != null)) {
+            if (this.m_ChangeViewsDelegate != null) {
                 this.m_ChangeViewsDelegate(sender, b);
-                return;
             }
         }
 
         public void CloseDocument(DalleRia.Document sender)
         {
-            if ((this.m_CloseDocumentDelegate != null)) {
+            if (this.m_CloseDocumentDelegate != null) {
                 this.m_CloseDocumentDelegate(sender);
-                return;
             }
         }
 
         public void AddView(DalleRia.Document sender, string b)
         {
-            if ((this.m_AddViewDelegate != null)) {
+            if (this.m_AddViewDelegate != null) {
                 this.m_AddViewDelegate(sender, b);
-                return;
             }
         }
 
         public void RemoveViews(DalleRia.Document sender, string b)
         {
-            if ((this.m_RemoveViewsDelegate != null)) {
+            if (this.m_RemoveViewsDelegate != null) {
                 this.m_RemoveViewsDelegate(sender, b);
-                return;
             }
         }
 
         public void MoveViews(DalleRia.Document sender, string b, int c)
         {
-            if ((this.m_MoveViewsDelegate != null)) {
+            if (this.m_MoveViewsDelegate != null) {
                 this.m_MoveViewsDelegate(sender, b, c);
-                return;
             }
         }
 
         public void Save(DalleRia.Document sender, int b)
         {
-            if ((this.m_SaveDelegate != null)) {
+            if (this.m_SaveDelegate != null) {
                 this.m_SaveDelegate(sender, b);
-                return;
             }
         }
 
         public void PasteViews(DalleRia.Document sender, string b, string c)
         {
-            if ((this.m_PasteViewsDelegate != null)) {
+            if (this.m_PasteViewsDelegate != null) {
                 this.m_PasteViewsDelegate(sender, b, c);
-                return;
             }
         }
 
         public void AddGenericAnimation(DalleRia.Document sender, string b)
         {
-            if ((this.m_AddGenericAnimationDelegate != null)) {
+            if (this.m_AddGenericAnimationDelegate != null) {
                 this.m_AddGenericAnimationDelegate(sender, b);
-                return;
             }
         }
 
         public void ClickGenericAnimation(DalleRia.Document sender, string b)
         {
-            if ((this.m_ClickGenericAnimationDelegate != null)) {
+            if (this.m_ClickGenericAnimationDelegate != null) {
                 this.m_ClickGenericAnimationDelegate(sender, b);
-                return;
             }
         }
 
         public void MoveGenericAnimation(DalleRia.Document sender, string b)
         {
-            if ((this.m_MoveGenericAnimationDelegate != null)) {
+            if (this.m_MoveGenericAnimationDelegate != null) {
                 this.m_MoveGenericAnimationDelegate(sender, b);
-                return;
             }
         }
 
         public void DeleteGenericAnimation(DalleRia.Document sender, string b)
         {
-            if ((this.m_DeleteGenericAnimationDelegate != null)) {
+            if (this.m_DeleteGenericAnimationDelegate != null) {
                 this.m_DeleteGenericAnimationDelegate(sender, b);
-                return;
             }
         }
 
         public void SelectFromSelectionSets(DalleRia.Document sender, string b)
         {
-            if ((this.m_SelectFromSelectionSetsDelegate != null)) {
+            if (this.m_SelectFromSelectionSetsDelegate != null) {
                 this.m_SelectFromSelectionSetsDelegate(sender, b);
-                return;
             }
         }
 
         public void ChangeAllViews(DalleRia.Document sender, string b)
         {
-            if ((this.m_ChangeAllViewsDelegate != null)) {
+            if (this.m_ChangeAllViewsDelegate != null) {
                 this.m_ChangeAllViewsDelegate(sender, b);
-                return;
             }
         }
 
         public void OnUndo(DalleRia.Document sender, string b, string c)
         {
-            if ((this.m_OnUndoDelegate != null)) {
+            if (this.m_OnUndoDelegate != null) {
                 this.m_OnUndoDelegate(sender, b, c);
-                return;
             }
         }
 
         public void OnRedo(DalleRia.Document sender, string b, string c)
         {
-            if ((this.m_OnRedoDelegate != null)) {
+            if (this.m_OnRedoDelegate != null) {
                 this.m_OnRedoDelegate(sender, b, c);
-                return;
             }
         }
 
         public void CreateSelectionSet(DalleRia.Document sender, string b)
         {
-            if ((this.m_CreateSelectionSetDelegate != null)) {
+            if (this.m_CreateSelectionSetDelegate != null) {
                 this.m_CreateSelectionSetDelegate(sender, b);
-                return;
             }
         }
 
         public void DeleteSelectionSet(DalleRia.Document sender, string b)
         {
-            if ((this.m_DeleteSelectionSetDelegate != null)) {
+            if (this.m_DeleteSelectionSetDelegate != null) {
                 this.m_DeleteSelectionSetDelegate(sender, b);
-                return;
             }
         }
 
         public void UpdateSelectionSet(DalleRia.Document sender, string b)
         {
-            if ((this.m_UpdateSelectionSetDelegate != null)) {
+            if (this.m_UpdateSelectionSetDelegate != null) {
                 this.m_UpdateSelectionSetDelegate(sender, b);
-                return;
             }
         }
 
         public void CreateHotspot(DalleRia.Document sender, string b)
         {
-            if ((this.m_CreateHotspotDelegate != null)) {
+            if (this.m_CreateHotspotDelegate != null) {
                 this.m_CreateHotspotDelegate(sender, b);
-                return;
             }
         }
 
         public void DeleteHotspot(DalleRia.Document sender, string b)
         {
-            if ((this.m_DeleteHotspotDelegate != null)) {
+            if (this.m_DeleteHotspotDelegate != null) {
                 this.m_DeleteHotspotDelegate(sender, b);
-                return;
             }
         }
 
         public void UpdateHotspot(DalleRia.Document sender, string b)
         {
-            if ((this.m_UpdateHotspotDelegate != null)) {
+            if (this.m_UpdateHotspotDelegate != null) {
                 this.m_UpdateHotspotDelegate(sender, b);
-                return;
             }
         }
 
