@@ -15,7 +15,7 @@ namespace DalleRia
             System.Guid tmpIID = new System.Guid(new byte[] {
                     0x00, 0xE9, 0x13, 0x27, 0x51, 0xEA, 0xD7, 0x4A,
                     0xB3, 0x0B, 0x48, 0x50, 0x94, 0xA2, 0x4D, 0x83});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
