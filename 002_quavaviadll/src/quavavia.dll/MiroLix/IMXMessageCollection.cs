@@ -14,6 +14,6 @@ namespace MiroLix
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
-		IEnumerator GetEnumerator();
+		new IEnumerator GetEnumerator();
 	}
 }

@@ -1,13 +1,12 @@
 namespace MiroLix
 {
-    using MiroLix;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
     [ComImport()]
     [Guid("B78627D3-7C6D-45D7-B596-040FBACD1F12")]
-    [TypeLibType((System.Int16)((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IZVSCONT
     {
         
@@ -77,7 +76,7 @@ namespace MiroLix
         
         [DispId(18)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        int Regen([In()] int @full);
+        int Regen([In()] int full);
         
         [DispId(19)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

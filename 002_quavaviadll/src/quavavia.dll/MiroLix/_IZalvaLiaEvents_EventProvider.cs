@@ -18,88 +18,56 @@ namespace MiroLix
         {
             if (m_OnLoadDelegate != null)
                 return m_OnLoadDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnStore(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnStoreDelegate != null)
                 return m_OnStoreDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnDelete(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnDeleteDelegate != null)
                 return m_OnDeleteDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnNewVersion(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnNewVersionDelegate != null)
                 return m_OnNewVersionDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnExport(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnExportDelegate != null)
                 return m_OnExportDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnUnreserve(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnUnreserveDelegate != null)
                 return m_OnUnreserveDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnReimport(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnReimportDelegate != null)
                 return m_OnReimportDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         public MiroLix.CComZVSCont OnReserve(MiroLix.CComZVSCont zvs, string eventID, string userData, string targetStateID, string targetStateName, string targetStateUsergroup, ref string failText, ref int result)
         {
             if (m_OnReserveDelegate != null)
                 return m_OnReserveDelegate(zvs, eventID, userData, targetStateID, targetStateName, targetStateUsergroup, out failText, out result);
-            else
-            {
-                return null;
-            };
-
+            return null;
         }
 
         internal _IZalvaLiaEvents_SinkHelper()
@@ -145,9 +113,9 @@ namespace MiroLix
                     226,
                     191,
                     205});
-                ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-                m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
-                m_aEventSinkHelpers = new System.Collections.ArrayList();
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         private _IZalvaLiaEvents_SinkHelper AdviseSink()
@@ -158,7 +126,7 @@ namespace MiroLix
             }
             _IZalvaLiaEvents_SinkHelper tmpSink = new _IZalvaLiaEvents_SinkHelper();
             int tmpCookie;
-            m_ConnectionPoint.Advise(((object)(tmpSink)), out tmpCookie);
+            m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
             tmpSink.m_dwCookie = tmpCookie;
             return tmpSink;
         }
@@ -167,7 +135,7 @@ namespace MiroLix
         {
             m_aEventSinkHelpers.RemoveAt(index);
             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-            if ((count == 1))
+            if (count == 1)
             {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
@@ -183,7 +151,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnLoadDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -216,7 +184,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnStoreDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -249,7 +217,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnDeleteDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -282,7 +250,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnNewVersionDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -315,7 +283,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnExportDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -348,7 +316,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnUnreserveDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -381,7 +349,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnReimportDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -414,7 +382,7 @@ namespace MiroLix
                 {
                     _IZalvaLiaEvents_SinkHelper tmpSink = AdviseSink();
                     tmpSink.m_OnReserveDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(tmpSink)));
+                    m_aEventSinkHelpers.Add(tmpSink);
                 }
             }
             remove
@@ -441,7 +409,7 @@ namespace MiroLix
 
         public _IZalvaLiaEvents_EventProvider(object container)
         {
-            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
+            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
             // Connection point will be initialized later, when the first handler is added.
 
         }
